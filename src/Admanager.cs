@@ -17,6 +17,8 @@ public class Admanager : MonoBehaviour {
 	}
 	
   public static void InitializADS(){
+	  bannerView?.Destroy();
+	  interstitial?.Destroy();
 	  UnityEngine.Advertisements.Advertisement.Initialize("YOUR_UNITY_ADS_GAME_ID");
 	  Heyzap.HeyzapAds.start("YOUR_HEYZAP_PUBLISHER_ID", Heyzap.HeyzapAds.FLAG_NO_OPTIONS);
 	  Heyzap.HZInterstitialAd.fetch();
@@ -83,6 +85,7 @@ public class Admanager : MonoBehaviour {
 		interstitial.Show();
 		// Each interstitial plays once, so a new request starts right after Show to have the next
 		// one ready.
+		interstitial = new GoogleMobileAds.Api.InterstitialAd("YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID");
 		AdmobLoad();
 	}
 }

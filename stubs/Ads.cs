@@ -7,7 +7,7 @@ namespace UnityEngine {
 namespace UnityEngine.Advertisements {
 	public static class Advertisement {
 		static bool ready;
-		public static void Initialize(string gameId) { ready = true; WriteLine("Unity Ads initialized: " + gameId); }
+		public static void Initialize(string gameId) { ready = true; WriteLine("Unity Ads initialized"); }
 		public static bool IsReady() { return ready; }
 		public static void Show() { ready = false; WriteLine("Unity ad shown"); }
 	}
@@ -15,7 +15,7 @@ namespace UnityEngine.Advertisements {
 namespace Heyzap {
 	public static class HeyzapAds {
 		public const int FLAG_NO_OPTIONS = 0;
-		public static void start(string publisherId, int flags) { WriteLine("Heyzap started: " + publisherId); }
+		public static void start(string publisherId, int flags) { WriteLine("Heyzap started"); }
 	}
 	public static class HZInterstitialAd {
 		public static void fetch() { WriteLine("Heyzap interstitial fetched"); }
@@ -35,6 +35,7 @@ namespace GoogleMobileAds.Api {
 	public class Ad {
 		public void LoadAd(AdRequest request) { WriteLine(GetType().Name + " loaded"); }
 		public void Show() { WriteLine(GetType().Name + " shown"); }
+		public void Destroy() { WriteLine(GetType().Name + " destroyed"); }
 	}
 	public class BannerView : Ad { public BannerView(string adUnitId, AdSize size, AdPosition position) { WriteLine("BannerView created at " + position); } }
 	public class InterstitialAd : Ad { public InterstitialAd(string adUnitId) { WriteLine("InterstitialAd created"); } }
